@@ -20,15 +20,15 @@ public class TimeReklam : MonoBehaviour {
     }
 
     /// <summary>
-    /// Runs once per request. If the ad has not loaded when the 40 seconds are up, no further ad is
-    /// requested.
+    /// Runs once per request. The ad is shown only if it has loaded when the 40 seconds are up; the
+    /// next ad is requested either way.
     /// </summary>
     private IEnumerator ShowInterstitialAd() {
         yield return new WaitForSeconds(40f);
         if (interstitialAd != null && interstitialAd.IsLoaded()) {
             interstitialAd.Show();
-            // Each shown ad starts the next load and its own wait.
-            RequestInterstitialAd(); // Yeni reklam talep et
         }
+        // Each run starts the next load and its own wait, shown or not.
+        RequestInterstitialAd(); // Yeni reklam talep et
     }
 }
