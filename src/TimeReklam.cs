@@ -11,6 +11,7 @@ public class TimeReklam : MonoBehaviour {
     }
 
     private void RequestInterstitialAd() {
+        interstitialAd?.Destroy();
         interstitialAd = new InterstitialAd("ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX");
         AdRequest request = new AdRequest.Builder().Build();
         interstitialAd.LoadAd(request);
@@ -20,15 +21,18 @@ public class TimeReklam : MonoBehaviour {
     }
 
     /// <summary>
-    /// Runs once per request. The ad is shown only if it has loaded when the 40 seconds are up; the
-    /// next ad is requested either way.
+    /// Runs once per request. Shows the ad if it has loaded when the 40 seconds are up; the next ad is
+    /// requested.
     /// </summary>
     private IEnumerator ShowInterstitialAd() {
         yield return new WaitForSeconds(40f);
         if (interstitialAd != null && interstitialAd.IsLoaded()) {
             interstitialAd.Show();
         }
-        // Each run starts the next load and its own wait, shown or not.
         RequestInterstitialAd(); // Yeni reklam talep et
+    }
+
+    void OnDestroy() {
+        interstitialAd?.Destroy();
     }
 }

@@ -2,6 +2,7 @@ using GoogleMobileAds.Api;
 using UnityEngine;
 
 public class adsbanner : MonoBehaviour {
+    private BannerView bannerView;
 
     void Start() {
         RequestBanner();
@@ -12,9 +13,12 @@ public class adsbanner : MonoBehaviour {
 
     private void RequestBanner() {
         string adUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX";
-        // This view is kept only in a local, so nothing here can hide or destroy it later.
-        BannerView bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Top);
+        bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Top);
         AdRequest request = new AdRequest.Builder().Build();
         bannerView.LoadAd(request);
+    }
+
+    void OnDestroy() {
+        bannerView?.Destroy();
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the ad plugin: reaches no network, prints each load and show.
+// Stand-in for the ad plugin: reaches no network, prints each call.
 using System;
 
 namespace GoogleMobileAds.Api {
@@ -14,6 +14,8 @@ namespace GoogleMobileAds.Api {
 
     public class BannerView(string adUnitId, AdSize size, AdPosition position) {
         public void LoadAd(AdRequest request) => Console.WriteLine($"Loaded {size} {adUnitId} at {position}");
+
+        public void Destroy() => Console.WriteLine($"Destroyed {size} {adUnitId}");
     }
 
     public class InterstitialAd(string adUnitId) {
@@ -27,5 +29,7 @@ namespace GoogleMobileAds.Api {
         public bool IsLoaded() => loaded;
 
         public void Show() => Console.WriteLine("Shown interstitial " + adUnitId);
+
+        public void Destroy() => Console.WriteLine("Destroyed interstitial " + adUnitId);
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Unity: runs Start and coroutines in game time, with no real waiting.
+// Stand-in for Unity: runs Start, coroutines in game time (no real wait) and OnDestroy.
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
@@ -19,11 +19,14 @@ namespace UnityEngine {
         }
 
         public void Play(float seconds) {
-            GetType().GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            Call("Start");
             while (waits.TryPeek(out _, out float end) && end <= seconds) {
                 time = end;
                 StartCoroutine(waits.Dequeue());
             }
+            Call("OnDestroy");
         }
+
+        private void Call(string name) => GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(this, null);
     }
 }
